@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace ZENVELIX.CompanySvc.Enums
+{
+    public enum ContactTypeEnum
+    {
+        /// <summary>
+        /// Starts at 1, so 0 means no contact type has been set.
+        /// </summary>
+        Primary = 1,
+        Secondary = 2,
+        Admin = 3
+    }
+}

@@ -1,0 +1,15 @@
+using Microsoft.Extensions.Logging;
+using Volo.Abp;
+
+namespace ZENVELIX.CompanySvc.Exceptions
+{
+    public class StructureUnitLevelNotAllowedException : BusinessException
+    {
+        /// <summary>
+        /// Thrown when unit levels are added while UnitsAllowed is false.
+        /// </summary>
+        public StructureUnitLevelNotAllowedException() : base("CompanySvc:00042", null, null, null, LogLevel.Warning)
+        {
+        }
+    }
+}

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ZENVELIX.CompanySvc.Companies;
-using ZENVELIX.Common.Enums.Company;
+using ZENVELIX.CompanySvc.Enums;
 using ZENVELIX.Common.Objects.Shared;
 
 namespace ZENVELIX.CompanySvc.Commons

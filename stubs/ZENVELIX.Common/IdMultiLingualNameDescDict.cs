@@ -1,0 +1,14 @@
+// Stand-in for the shared package ZENVELIX.Common (not served here): an id with its names and
+// descriptions keyed by language code.
+using System;
+using System.Collections.Generic;
+
+namespace ZENVELIX.Common.Objects.Shared
+{
+    public class IdMultiLingualNameDescDict
+    {
+        public Guid Id { get; set; }
+        public Dictionary<string, string> Names { get; set; }
+        public Dictionary<string, string> Descriptions { get; set; }
+    }
+}

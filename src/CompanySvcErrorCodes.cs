@@ -71,13 +71,7 @@ public static class CompanySvcErrorCodes
 
 
     public const string UnitTypeAlreadyExistsException = "CompanySvc: 00040";
-    /// <summary>
-    /// Must stay equal to the code passed by StructureUnitLevelLimitExceededException.
-    /// </summary>
     public const string StructureUnitLevelLimitExceeded = "CompanySvc:00041";
-    /// <summary>
-    /// Must stay equal to the code passed by StructureUnitLevelNotAllowedException.
-    /// </summary>
     public const string StructureUnitLevelNotAllowed = "CompanySvc:00042";
     public const string UnitTypeDuplicateNameException = "CompanySvc:00043";
     public const string UnitTypeCollectionExistsException = "CompanySvc:00044";

@@ -6,12 +6,8 @@ namespace ZENVELIX.CompanySvc.Commons
     public class CalendarYear
     {
         public bool IsCurrentYear { get; set; }
-        /// <summary>
-        /// These defaults match CalendarYearSerialNumber and CalendarYearSectionName in
-        /// CompanySvcDefaultConsts.
-        /// </summary>
-        public int SerialNo { get; set; } = 4;
-        public string SectionName { get; set; } = "Calendar Year";
+        public int SerialNo { get; set; } = CompanySvcDefaultConsts.CalendarYearSerialNumber;
+        public string SectionName { get; set; } = CompanySvcDefaultConsts.CalendarYearSectionName;
 
         /// <summary>
         /// The dd/MM/yyyy format affects only how the date is shown, not how it is stored.

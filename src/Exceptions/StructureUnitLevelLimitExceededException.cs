@@ -9,7 +9,7 @@ namespace ZENVELIX.CompanySvc.Exceptions
         /// Logged at Warning level. The count and allowed values are added as data so the localized
         /// message can use them.
         /// </summary>
-        public StructureUnitLevelLimitExceededException(int allowed, int count) : base("CompanySvc:00041", null, null, null, LogLevel.Warning)
+        public StructureUnitLevelLimitExceededException(int allowed, int count) : base(CompanySvcErrorCodes.StructureUnitLevelLimitExceeded, null, null, null, LogLevel.Warning)
         {
             WithData("count", count);
             WithData("allowed", allowed);

@@ -8,7 +8,7 @@ namespace ZENVELIX.CompanySvc.Exceptions
         /// <summary>
         /// Thrown when unit levels are added while UnitsAllowed is false.
         /// </summary>
-        public StructureUnitLevelNotAllowedException() : base("CompanySvc:00042", null, null, null, LogLevel.Warning)
+        public StructureUnitLevelNotAllowedException() : base(CompanySvcErrorCodes.StructureUnitLevelNotAllowed, null, null, null, LogLevel.Warning)
         {
         }
     }

@@ -25,7 +25,7 @@ public class CompanySvcDomainSharedModule : AbpModule
             // Registers the resource with "en" as its default culture. It also takes in the
             // validation resource texts and reads JSON files from the embedded virtual folder.
             options.Resources
-                .Add<Localization.CompanySvcResource>("en")
+                .Add<CompanySvcResource>("en")
                 .AddBaseTypes(typeof(AbpValidationResource))
                 .AddVirtualJson("/Localization/CompanySvc");
         });

@@ -1,11 +1,11 @@
 namespace ZENVELIX.CompanySvc;
 
+/// <summary>
+/// Each value is "namespace:code". The CompanySvc prefix is mapped to CompanySvcResource in
+/// CompanySvcDomainSharedModule, so the text for a code is looked up there.
+/// </summary>
 public static class CompanySvcErrorCodes
 {
-    /// <summary>
-    /// Each value is "namespace:code". The CompanySvc prefix is mapped to CompanySvcResource in
-    /// CompanySvcDomainSharedModule, so the text for a code is looked up there.
-    /// </summary>
     public const string ERR_CMP_300001 = "CompanySvc:ERR_CMP_300001";
 
     public const string ERR_CMP_DEPT_100001 = "CompanySvc:ERR_CMP_DEPT_100001";

@@ -4,11 +4,11 @@ namespace ZENVELIX.CompanySvc.Commons
 {
     public class ParentDepartment
     {
+        public Guid ParentDepartmentId { get; set; }
+        public string LangCode { get; set; }
         /// <summary>
         /// Name holds the department name in the language given by LangCode.
         /// </summary>
-        public Guid ParentDepartmentId { get; set; }
-        public string LangCode { get; set; }
         public string Name { get; set; }
     }
 }

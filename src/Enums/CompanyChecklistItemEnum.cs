@@ -1,10 +1,10 @@
 namespace ZENVELIX.CompanySvc.Enums
 {
+    /// <summary>
+    /// Each item matches a case in CompanyChecklistProperty.Update.
+    /// </summary>
     public enum CompanyChecklistItemEnum
     {
-        /// <summary>
-        /// Each item matches a case in CompanyChecklistProperty.Update.
-        /// </summary>
         Department,
         Designation,
         WorkLocation,

@@ -2,12 +2,12 @@ using System.ComponentModel.DataAnnotations;
 
 namespace ZENVELIX.CompanySvc.Enums
 {
+    /// <summary>
+    /// Display names give the labels shown in the UI. The number values may be stored, so keep
+    /// them fixed.
+    /// </summary>
     public enum HolidayCalendarType
     {
-        /// <summary>
-        /// Display names give the labels shown in the UI. The number values may be stored, so keep
-        /// them fixed.
-        /// </summary>
         [Display(Name = "Not Applicable")]
         NotApplicable = 0,
         [Display(Name = "Company Default")]

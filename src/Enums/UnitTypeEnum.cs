@@ -1,10 +1,10 @@
 namespace ZENVELIX.CompanySvc.Enums
 {
+    /// <summary>
+    /// Numbering starts at 1, so the default value 0 is not a named member.
+    /// </summary>
     public enum UnitTypeEnum
     {
-        /// <summary>
-        /// Numbering starts at 1, so the default value 0 is not a named member.
-        /// </summary>
         BusinessUnit = 1,
         Zone,
         Region,

@@ -1,11 +1,11 @@
 namespace ZENVELIX.CompanySvc.HolidayCalendars
 {
+    /// <summary>
+    /// Chooses which holiday calendars a query returns.
+    /// </summary>
     public enum HolidayCalendarFilterEnum
     {
         Default = 0,
-        /// <summary>
-        /// Chooses which holiday calendars a query returns.
-        /// </summary>
         ByYear = 1,
         All = 2
     }

@@ -2,12 +2,12 @@ using System.ComponentModel.DataAnnotations;
 
 namespace ZENVELIX.CompanySvc.SharedEnums
 {
+    /// <summary>
+    /// Member names match language codes, which the virtual JSON localization files are keyed
+    /// by.
+    /// </summary>
     public enum SupportedLanguageEnum
     {
-        /// <summary>
-        /// Member names match language codes, which the virtual JSON localization files are keyed
-        /// by.
-        /// </summary>
         [Display(Name = "English")]
         en = 1,
         [Display(Name = "Arabic")]

@@ -15,8 +15,7 @@ namespace ZENVELIX.CompanySvc.Commons
         /// </summary>
         public override bool TryGetMember(GetMemberBinder binder, out dynamic result)
         {
-            string name = binder.Name.ToLower();
-            return dictionary.TryGetValue(name, out result);
+            return dictionary.TryGetValue(binder.Name.ToLower(), out result);
         }
 
         public override bool TrySetMember(SetMemberBinder binder, dynamic value)
